@@ -158,7 +158,7 @@ public class Drag : MonoBehaviour
         {
             if (curPosition.x < GameObject.Find("rect2").GetComponent<Renderer>().bounds.max.x)
             {
-                if (curPosition.y > GameObject.Find("rect1").GetComponent<Renderer>().bounds.min.y)
+                if (curPosition.y > GameObject.Find("rect2").GetComponent<Renderer>().bounds.min.y)
                 {
                     if (curPosition.y < GameObject.Find("rect2").GetComponent<Renderer>().bounds.max.y)
                     {

@@ -22,7 +22,7 @@ public class MainMenu : MonoBehaviour
 				yield return new WaitForSeconds (2f);
 				GameObject.Find ("bg").GetComponent<AudioSource> ().Play ();
 				GameObject.Find ("play").GetComponent<tk2dButton> ().enabled = true;
-				GameObject.Find ("play").AddComponent<ButtonEffect> ();
+				GameObject.Find ("play").AddComponent<PlayButtonTween> ();
 		}
 		void Play ()
 		{

@@ -777,6 +777,7 @@ public class salon : MonoBehaviour {
 		GameObject .Find ("face").GetComponent<AudioSource> ().Play ();
 		GameObject.Find ("effect1").GetComponent<ParticleSystem> ().Play ();
 		GameObject.Find ("eyecl").GetComponent<tk2dSprite> ().SetSprite ("close1");
+		GameObject.Find ("eyecl").GetComponent<tk2dSprite> ().color = new Color (1, 1, 1,1);
 		GameObject.Find ("hair_support").GetComponent<tk2dButton> ().enabled = true;
 		iTween.Resume (GameObject.Find ("hair_support"));
 	}
