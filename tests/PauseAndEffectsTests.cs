@@ -35,8 +35,9 @@ public class PauseAndEffectsTests
 		Assert.Equal ((0, 1f), (Application.loadedLevel, Time.timeScale));
 		player = new Player (level);
 		player.Tap ("menu", "Manu");
+		output = Game.Output ();
 		player.Tap ("manu/1", "Restart");
-		Assert.Equal (2, Application.loadedLevel);
+		Assert.Contains ("level 2", output.ToString ());
 		player = new Player (level);
 		player.Tap ("menu", "Manu");
 		player.Tap ("manu/3", "Exit");
