@@ -7,7 +7,7 @@ public class Buttons : MonoBehaviour
 				if (PlayerPrefs.GetInt ("face") == 0) {
 						PlayerPrefs.SetInt ("face", 2);
 				}
-				GameObject.Find ("body").GetComponent<tk2dSprite> ().SetSprite ("1 (" + PlayerPrefs.GetInt ("face") + ") 1");
+				GameObject.Find ("face").GetComponent<tk2dSprite> ().SetSprite ("1 (" + PlayerPrefs.GetInt ("face") + ") 1");
 				if (PlayerPrefs.GetInt ("body") == 0) {
 						PlayerPrefs.SetInt ("body", 2);
 				}

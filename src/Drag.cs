@@ -211,10 +211,10 @@ public class Drag : MonoBehaviour
                                 if (GameObject.Find("pimple1").GetComponent<tk2dSprite>().color.a <= 0f)
                                 {
                                     GameObject.Find("spa").GetComponent<spa>().PimToolBack();
+                                    GameObject.Find("eye_leshesh").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 1f);
+                                    GameObject.Find("Ceye").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0f);
                                 }
                             }
-                            GameObject.Find("eye_leshesh").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 1f);
-                            GameObject.Find("Ceye").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0f);
 
                         }
                     }
@@ -258,7 +258,7 @@ public class Drag : MonoBehaviour
                 {
                     if (curPosition.y < GameObject.Find("rect6").GetComponent<Renderer>().bounds.max.y)
                     {
-                        if (gameObject.transform.name == "eyebRemover")
+                        if (gameObject.transform.name == "eyebRemover" && GameObject.Find("eyebrow4").GetComponent<tk2dSprite>().color.a > 0f)
                         {
                             GameObject.Find("pimple_tool").GetComponent<AudioSource>().Play();
 
@@ -296,7 +296,7 @@ public class Drag : MonoBehaviour
                 {
                     if (curPosition.y < GameObject.Find("rect7").GetComponent<Renderer>().bounds.max.y)
                     {
-                        if (gameObject.transform.name == "eyebRemover")
+                        if (gameObject.transform.name == "eyebRemover" && GameObject.Find("eyebrow3").GetComponent<tk2dSprite>().color.a > 0f)
                         {
                             GameObject.Find("pimple_tool").GetComponent<AudioSource>().Play();
                             GameObject.Find("eyebrow3").GetComponent<tk2dSprite>().color = new Color(1f, 1f, 1f, 0f);
@@ -332,7 +332,7 @@ public class Drag : MonoBehaviour
                 {
                     if (curPosition.y < GameObject.Find("rect8").GetComponent<Renderer>().bounds.max.y)
                     {
-                        if (gameObject.transform.name == "eyebRemover")
+                        if (gameObject.transform.name == "eyebRemover" && GameObject.Find("eyebrow2").GetComponent<tk2dSprite>().color.a > 0f)
                         {
                             GameObject.Find("pimple_tool").GetComponent<AudioSource>().Play();
 
@@ -369,7 +369,7 @@ public class Drag : MonoBehaviour
                 {
                     if (curPosition.y < GameObject.Find("rect9").GetComponent<Renderer>().bounds.max.y)
                     {
-                        if (gameObject.transform.name == "eyebRemover")
+                        if (gameObject.transform.name == "eyebRemover" && GameObject.Find("eyebrow1").GetComponent<tk2dSprite>().color.a > 0f)
                         {
                             GameObject.Find("pimple_tool").GetComponent<AudioSource>().Play();
 

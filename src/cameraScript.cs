@@ -17,7 +17,7 @@ public class cameraScript : MonoBehaviour
 				GameObject.Find ("cameraBtn").GetComponent<tk2dButton> ().enabled = false;
 				Screen_Shot_Count++;
 				Screen_Shoot_File_Name = "ScreenShoot" + Screen_Shot_Count +
-		System.DateTime.Now.ToString ("_yyyy-mm-dd") + ".png";
+		System.DateTime.Now.ToString ("_yyyy-MM-dd_HH-mm-ss") + ".png";
 					Application.CaptureScreenshot (Screen_Shoot_File_Name);
 					Shoot_Taken = true;
 				

@@ -208,7 +208,7 @@ public class salon : MonoBehaviour {
 	public void L11B()
 	{
 		GameObject .Find ("face").GetComponent<AudioSource> ().Play ();
-		GameObject .Find ("lipsPlace").GetComponent<tk2dSprite> ().SetSprite ("lips11)");
+		GameObject .Find ("lipsPlace").GetComponent<tk2dSprite> ().SetSprite ("lips11");
 		GameObject.Find ("blushon_support").GetComponent<tk2dButton> ().enabled = true;
 		iTween.Resume (GameObject.Find ("blushon_support"));
 

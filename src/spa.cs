@@ -316,6 +316,7 @@ public int audiocount;
 	}
 
 	public void PimToolBack(){
+		StopCoroutine ("chaningsprite");
 		GameObject.Find ("effect1").GetComponent<ParticleSystem> ().Play ();
 		StartCoroutine ("pimtoolBack");
 		GameObject.Find ("eyebrow_tool").GetComponent<tk2dButton> ().enabled = true;
@@ -336,12 +337,14 @@ public int audiocount;
 		
 	}
 	public void ChaningSprite(){
+		StopCoroutine ("chaningsprite");
 		StartCoroutine ("chaningsprite");
 	}
 	IEnumerator chaningsprite(){
 		GameObject.Find ("pimpletool").GetComponent<tk2dSprite>().SetSprite("pimp_tool_1");
 		yield return new WaitForSeconds (.3f);
 		GameObject.Find ("pimpletool").GetComponent<tk2dSprite>().SetSprite("pimp_tool_2");	
+		yield return new WaitForSeconds (.3f);
 		StartCoroutine ("chaningsprite");
 	}
 

@@ -34,6 +34,7 @@ public class MenuTests
 		PlayerPrefs.DeleteAll ();
 		var player = new Player (1);
 		Assert.Equal (new[] { 2, 2, 2 }, parts.Select (PlayerPrefs.GetInt));
+		Assert.Equal (new[] { "1 (2) 1", "2 (2) 2", "3 (2) 3" }, parts.Select (p => Game.Sprite (p).spriteName));
 
 		player.Tap ("face3", "Face3");
 		Assert.Equal (new[] { 4, 4, 4 }, parts.Select (PlayerPrefs.GetInt));

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -50,9 +52,11 @@ public class SalonTests
 	}
 
 	[Fact]
-	public void FirstEyeShadowShowsAndHairOpensTheEye ()
+	public void EleventhLipstickAndFirstEyeShadowShowAndHairOpensTheEye ()
 	{
 		var player = new Player (3);
+		player.Tap ("lips11", "L11B");
+		Assert.Equal ("lips11", Game.Sprite ("lipsPlace").spriteName);
 		player.Tap ("eyelashes_support", "CloseEye");
 		player.Tap ("shadow1", "ce1B");
 		Assert.Equal (("close1", 1f), (Game.Sprite ("eyecl").spriteName, Game.Sprite ("eyecl").color.a));
@@ -62,25 +66,32 @@ public class SalonTests
 	}
 
 	[Fact]
-	public void PhotoGoesToTheGalleryThreeSecondsLater ()
+	public void PhotoGoesToTheGalleryThreeSecondsLaterAlsoInALaterSession ()
 	{
 		Directory.CreateDirectory ("/mnt/sdcard/DCIM");
 		foreach (var old in Directory.GetFiles (Application.persistentDataPath, "ScreenShoot*.png"))
 			File.Delete (old);
-		var player = new Player (3);
-		GameObject.Find ("salon").GetComponent<salon> ().StartCoroutine ("SecondMove");
-		player.Wait (3.1f);
+		var gallery = new string[2];
+		for (int session = 0; session < 2; session++) {
+			Thread.Sleep (1000 * session);
+			var player = new Player (3);
+			GameObject.Find ("salon").GetComponent<salon> ().StartCoroutine ("SecondMove");
+			player.Wait (3.1f);
 
-		player.Tap ("cameraBtn", "PicTake");
-		var shot = Assert.Single (Directory.GetFiles (Application.persistentDataPath, "ScreenShoot*.png"));
-		var gallery = "/mnt/sdcard/DCIM/" + Path.GetFileName (shot);
-		Assert.False (Game.Enabled ("cameraBtn"));
-		player.Tap ("cameraBtn", "PicTake");
-		Assert.Single (Directory.GetFiles (Application.persistentDataPath, "ScreenShoot*.png"));
+			player.Tap ("cameraBtn", "PicTake");
+			var shot = Assert.Single (Directory.GetFiles (Application.persistentDataPath, "ScreenShoot*.png"));
+			Assert.StartsWith ("ScreenShoot1" + DateTime.Now.ToString ("_yyyy-MM-dd_"), Path.GetFileName (shot));
+			gallery [session] = "/mnt/sdcard/DCIM/" + Path.GetFileName (shot);
+			Assert.False (Game.Enabled ("cameraBtn"));
+			player.Tap ("cameraBtn", "PicTake");
+			Assert.Single (Directory.GetFiles (Application.persistentDataPath, "ScreenShoot*.png"));
 
-		player.Wait (3f);
-		Assert.True (File.Exists (gallery) && !File.Exists (shot));
-		Assert.True (Game.Enabled ("cameraBtn"));
-		File.Delete (gallery);
+			player.Wait (3f);
+			Assert.True (File.Exists (gallery [session]) && !File.Exists (shot));
+			Assert.True (Game.Enabled ("cameraBtn"));
+		}
+		Assert.True (File.Exists (gallery [0]));
+		foreach (var photo in gallery)
+			File.Delete (photo);
 	}
 }

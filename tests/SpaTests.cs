@@ -76,10 +76,19 @@ public class SpaTests
 		player.Wait (1.1f);
 		player.Tap ("pimpletool", "ChaningSprite");
 		Assert.Equal ("pimp_tool_1", Game.Sprite ("pimpletool").spriteName);
+		player.Wait (0.3f);
+		Assert.Equal ("pimp_tool_2", Game.Sprite ("pimpletool").spriteName);
+		player.Wait (0.45f);
+		player.Tap ("pimpletool", "ChaningSprite");
+		player.Wait (0.2f);
+		Assert.Equal ("pimp_tool_1", Game.Sprite ("pimpletool").spriteName);
 		player.Drag ("pimpletool", -3f, -1f, 0.1f);
 		Turn (null);
 		player.Drag ("pimpletool", -1f, -1f, 0.1f);
 		Turn ("eyebrow_tool");
+		var tool = Game.Sprite ("pimpletool").spriteName;
+		player.Wait (0.3f);
+		Assert.Equal (tool, Game.Sprite ("pimpletool").spriteName);
 
 		player.Tap ("eyebrow_tool", "EyeBrow");
 		player.Wait (1.1f);
@@ -88,6 +97,7 @@ public class SpaTests
 		Turn (null);
 		player.Drag ("eyebRemover", -0.75f, 1.2f, 0.1f);
 		Turn ("Bhap_tool");
+		Assert.DoesNotContain ("already has", output.ToString ());
 
 		player.Tap ("Bhap_tool", "Bhap");
 		player.Wait (4.8f);
