@@ -11,7 +11,7 @@ public class SlideEffect : MonoBehaviour {
 
 	public static bool isSlideEffectDone = true;
 
-    public SlideEffect(float angle,float time,float speed,string axis)
+    public void Init(float angle,float time,float speed,string axis)
     {
         this.angle = angle;
         this.time = time;
