@@ -18,7 +18,7 @@ public class Drag : MonoBehaviour
     private void OnMouseDown()
     {
         offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
-        setPosOnUP = (Vector2)gameObject.transform.position;
+        setPosOnUP = gameObject.transform.position;
 
         if (Application.loadedLevel == 2)
         {
