@@ -232,7 +232,7 @@ public class salon : MonoBehaviour {
 		GameObject.Find ("blushon_support").GetComponent<tk2dButton> ().enabled = false;
 		iTween.Pause (GameObject.Find ("blushon_support"));
 		GameObject.Find ("LipsticRac").transform.localPosition = new Vector3 (960f, 18f, 0f);
-		GameObject.Find ("BR").transform.localPosition = new Vector3 (1060-400f, -19f, 0f);
+		GameObject.Find ("BR").transform.localPosition = new Vector3 (660f, -19f, 0f);
 
 	}
 	public void B1B()
@@ -456,7 +456,7 @@ public class salon : MonoBehaviour {
 	{
 		GameObject.Find ("eyebrow").GetComponent<tk2dButton> ().enabled = false;
 		iTween.Pause (GameObject.Find ("eyebrow"));
-		GameObject.Find ("EL").transform.localPosition = new Vector3 (1250-290f, -18f, 0f);
+		GameObject.Find ("EL").transform.localPosition = new Vector3 (960f, -18f, 0f);
 		GameObject.Find ("EB").transform.localPosition = new Vector3 (660f, 12f, 0f);
 
 	}
